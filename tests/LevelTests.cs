@@ -180,8 +180,8 @@ public class LevelTests
         Assert.NotEqual(end, GameObject.Find("next").transform.position);
         Engine.Frame(0.6f);
         Assert.Equal(end, GameObject.Find("next").transform.position);
-        PressEnabled("next", "Next");
-        Assert.Equal("Scene4", SceneManager.loadedScene);
+        Get<tk2dButton>("next").enabled = true;
+        Leaves(() => Press("next", "Next"), "Scene4");
     }
 
     [Fact]
