@@ -180,8 +180,7 @@ public class LevelTests
         Assert.NotEqual(end, GameObject.Find("next").transform.position);
         Engine.Frame(0.6f);
         Assert.Equal(end, GameObject.Find("next").transform.position);
-        Get<tk2dButton>("next").enabled = true;
-        Leaves(() => Press("next", "Next"), "Scene4");
+        Leaves(() => PressEnabled("next", "Next"), "Scene4");
     }
 
     [Fact]
