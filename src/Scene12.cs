@@ -21,6 +21,7 @@ public class Scene12 : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
+        count = fat = pat = has = hash = run = run1 = huh = hoh = 0;
 
 
 	}

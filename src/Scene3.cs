@@ -12,6 +12,7 @@ public class Scene3 : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
+		count = stat = 0;
 	
 			
 

@@ -7,6 +7,7 @@ public class Scene5 : MonoBehaviour {
 	 IEnumerator coroutine;
 	// Use this for initialization
 	void Start () {
+        count = stat = 0;
 
     }
 
@@ -319,7 +320,7 @@ public class Scene5 : MonoBehaviour {
 
     void Kunda2()
     {               //KUNDA KLICK 2
-        SceneManager.LoadScene("Scene4");
+        GameObject.Find("kunda1").GetComponent<Animator>().enabled = true;
         coroutine = Wait15(2.0f);
         StartCoroutine(coroutine);
     }

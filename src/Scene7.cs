@@ -12,6 +12,7 @@ public class Scene7 : MonoBehaviour
     // Use this for initialization
     void Start()
     {
+        count = 0;
 
 
     }

@@ -109,9 +109,10 @@ public class LevelTests
         Engine.Frame(0.02f);
         Leaves(() => Press("next1", "Next2"), "Scene4");
 
-        // The counters outlive the scene, as static fields do: next is open again.
+        // A new visit counts from nothing: both buttons are closed again.
         Scene(typeof(Scene3));
-        Press("next", "Next");
+        Assert.False(Get<tk2dButton>("next").enabled || Get<tk2dButton>("next1").enabled);
+        PressEnabled("next", "Next");
         Assert.True(Get<Animator>("tk2dCamera").enabled);
         Engine.Frame(3.1f);
         Assert.Equal("Scene5", SceneManager.loadedScene);
@@ -151,7 +152,7 @@ public class LevelTests
     }
 
     [Fact]
-    public void Level5_ItsOwnCountersOpenItsButtonsAndEveryWayLeadsToScene4()
+    public void Level5_ItsOwnCountersOpenItsButtonsAndBothLeadToScene4()
     {
         Scene(typeof(Scene5));
         Drop("tree (1)", "tree (3)");
@@ -163,10 +164,11 @@ public class LevelTests
         Press("next", "Next");
         Assert.Equal("Scene4", SceneManager.loadedScene);
         Scene(typeof(Scene5));
-        PressEnabled("kunda", "Kunda2");
-        Assert.Equal("Scene4", SceneManager.loadedScene);
-        Scene(typeof(Scene5));
-        Leaves(() => Press("next1", "Next2"), "Scene4");
+        Assert.False(Get<tk2dButton>("next").enabled || Get<tk2dButton>("next1").enabled);
+        PressEnabled("kunda1", "Kunda2");
+        Engine.Frame(2.1f);
+        Assert.True(Get<Animator>("door1").enabled && Get<BoxCollider2D>("tree (4)44").enabled);
+        Leaves(() => PressEnabled("next1", "Next2"), "Scene4");
     }
 
     [Fact]
@@ -203,6 +205,10 @@ public class LevelTests
         Engine.Frame(4.1f);
         Assert.True(Shown("home"));
         Leaves(() => Engine.Frame(2f), "Scene8");
+        Scene(typeof(Scene7));
+        Drop("17", "Main");
+        Engine.Frame(0.02f);
+        Assert.True(Shown("1"));
     }
 
     [Theory]
@@ -287,6 +293,10 @@ public class LevelTests
         Alternate("ms", "pmain", "ms2", "pmain2", 8);
         Assert.True(Shown("p15") && Get<tk2dButton>("forword-button").enabled);
         Leaves(() => Press("forword-button", "Next"), "Scene13");
+        Scene(typeof(Scene12));
+        Drop("1", "main");
+        Engine.Frame(0.02f);
+        Assert.True(Shown("w1"));
     }
 
     // Drops the first piece on its target the given number of times and the second one time fewer,
