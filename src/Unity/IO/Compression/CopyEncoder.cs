@@ -19,14 +19,14 @@ namespace Unity.IO.Compression
 
         public void GetBlock(DeflateInput input, OutputBuffer output, bool isFinal)
         {
-            int compressedSize = 0;
+            int count = 0;
 
             if (input != null)
             {
-                compressedSize = Math.Min(input.Count, output.FreeBytes - PaddingSize - output.BitsInBuffer);
-                if (compressedSize > MaxUncompressedBlockSize - 5)
+                count = Math.Min(input.Count, output.FreeBytes - PaddingSize - output.BitsInBuffer);
+                if (count > MaxUncompressedBlockSize - PaddingSize)
                 {
-                    compressedSize = MaxUncompressedBlockSize - 5;
+                    count = MaxUncompressedBlockSize - PaddingSize;
                 }
             }
 
@@ -41,20 +41,19 @@ namespace Unity.IO.Compression
 
             output.FlushBits();
 
-            WriteLenNLen((ushort)compressedSize, output);
+            WriteLenNLen((ushort)count, output);
 
-            if (input != null && compressedSize > 0)
+            if (input != null && count > 0)
             {
-                output.WriteBytes(input.Buffer, input.StartIndex, compressedSize);
-                input.ConsumeBytes(compressedSize);
+                output.WriteBytes(input.Buffer, input.StartIndex, count);
+                input.ConsumeBytes(count);
             }
         }
 
         private void WriteLenNLen(ushort len, OutputBuffer output)
         {
-            output.WriteUInt16((ushort)len);
-            ushort inverse_len = (ushort)~len;
-            output.WriteUInt16((ushort)inverse_len);
+            output.WriteUInt16(len);
+            output.WriteUInt16((ushort)~len);
         }
     }
 }
