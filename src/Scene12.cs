@@ -5,14 +5,14 @@ using UnityEngine.SceneManagement;
 
 public class Scene12 : MonoBehaviour {
     static int count = 0;
-    static int fat = 0;
-    static int pat = 0;
-    static int has = 0;
-    static int hash = 0;
-    static int run = 0;
-    static int run1 = 0;
-    static int huh = 0;
-    static int hoh = 0;
+    static int s1Drops = 0;
+    static int s2Drops = 0;
+    static int ss1Drops = 0;
+    static int ss2Drops = 0;
+    static int sss1Drops = 0;
+    static int sss2Drops = 0;
+    static int msDrops = 0;
+    static int ms2Drops = 0;
 
 
 
@@ -21,7 +21,7 @@ public class Scene12 : MonoBehaviour {
 
     // Use this for initialization
     void Start () {
-        count = fat = pat = has = hash = run = run1 = huh = hoh = 0;
+        count = s1Drops = s2Drops = ss1Drops = ss2Drops = sss1Drops = sss2Drops = msDrops = ms2Drops = 0;
 
 
 	}
@@ -79,7 +79,7 @@ public class Scene12 : MonoBehaviour {
 
 
 
-        if (fat ==1)
+        if (s1Drops ==1)
         {
             GameObject.Find("fs1").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs1").GetComponent<Animator>().enabled = true;
@@ -90,7 +90,7 @@ public class Scene12 : MonoBehaviour {
         
         }
 
-        if (pat == 1)
+        if (s2Drops == 1)
         {
             GameObject.Find("fs2").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs2").GetComponent<Animator>().enabled = true;
@@ -101,7 +101,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 2)
+        if (s1Drops == 2)
         {
             GameObject.Find("fs3").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs3").GetComponent<Animator>().enabled = true;
@@ -112,7 +112,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 2)
+        if (s2Drops == 2)
         {
             GameObject.Find("fs4").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs4").GetComponent<Animator>().enabled = true;
@@ -123,7 +123,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 3)
+        if (s1Drops == 3)
         {
             GameObject.Find("fs5").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs5").GetComponent<Animator>().enabled = true;
@@ -134,7 +134,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 3)
+        if (s2Drops == 3)
         {
             GameObject.Find("fs6").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs6").GetComponent<Animator>().enabled = true;
@@ -145,7 +145,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 4)
+        if (s1Drops == 4)
         {
             GameObject.Find("fs7").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs7").GetComponent<Animator>().enabled = true;
@@ -156,7 +156,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 4)
+        if (s2Drops == 4)
         {
             GameObject.Find("fs8").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs8").GetComponent<Animator>().enabled = true;
@@ -167,7 +167,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 5)
+        if (s1Drops == 5)
         {
             GameObject.Find("fs9").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs9").GetComponent<Animator>().enabled = true;
@@ -178,7 +178,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 5)
+        if (s2Drops == 5)
         {
             GameObject.Find("fs10").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs10").GetComponent<Animator>().enabled = true;
@@ -189,7 +189,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 6)
+        if (s1Drops == 6)
         {
             GameObject.Find("fs11").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs11").GetComponent<Animator>().enabled = true;
@@ -200,7 +200,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 6)
+        if (s2Drops == 6)
         {
             GameObject.Find("fs12").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs12").GetComponent<Animator>().enabled = true;
@@ -211,7 +211,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 7)
+        if (s1Drops == 7)
         {
             GameObject.Find("fs13").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs13").GetComponent<Animator>().enabled = true;
@@ -222,7 +222,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (pat == 7)
+        if (s2Drops == 7)
         {
             GameObject.Find("fs14").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("fs14").GetComponent<Animator>().enabled = true;
@@ -233,7 +233,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (fat == 8)
+        if (s1Drops == 8)
         {
             GameObject.Find("fs15").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("s1").GetComponent<SpriteRenderer>().enabled = false;
@@ -249,7 +249,7 @@ public class Scene12 : MonoBehaviour {
 
 
 
-        if (has == 1)
+        if (ss1Drops == 1)
         {
             GameObject.Find("rr1").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -260,7 +260,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 1)
+        if (ss2Drops == 1)
         {
             GameObject.Find("rr2").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -269,7 +269,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 2)
+        if (ss1Drops == 2)
         {
             GameObject.Find("rr3").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -280,7 +280,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 2)
+        if (ss2Drops == 2)
         {
             GameObject.Find("rr4").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -289,7 +289,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 3)
+        if (ss1Drops == 3)
         {
             GameObject.Find("rr5").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -300,7 +300,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 3)
+        if (ss2Drops == 3)
         {
             GameObject.Find("rr6").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -309,7 +309,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 4)
+        if (ss1Drops == 4)
         {
             GameObject.Find("rr7").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -320,7 +320,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 4)
+        if (ss2Drops == 4)
         {
             GameObject.Find("rr8").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -329,7 +329,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 5)
+        if (ss1Drops == 5)
         {
             GameObject.Find("rr9").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -340,7 +340,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 5)
+        if (ss2Drops == 5)
         {
             GameObject.Find("rr10").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -349,7 +349,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 6)
+        if (ss1Drops == 6)
         {
             GameObject.Find("rr11").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -360,7 +360,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 6)
+        if (ss2Drops == 6)
         {
             GameObject.Find("rr12").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -369,7 +369,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 7)
+        if (ss1Drops == 7)
         {
             GameObject.Find("rr13").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -380,7 +380,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (hash == 7)
+        if (ss2Drops == 7)
         {
             GameObject.Find("rr14").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -389,7 +389,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (has == 8)
+        if (ss1Drops == 8)
         {
             GameObject.Find("rr15").GetComponent<Animator>().enabled = true;
             GameObject.Find("ss1").GetComponent<SpriteRenderer>().enabled = false;
@@ -404,7 +404,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run == 1)
+        if (sss1Drops == 1)
         {
             GameObject.Find("t1").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -415,7 +415,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 1)
+        if (sss2Drops == 1)
         {
             GameObject.Find("t2").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -424,7 +424,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 2)
+        if (sss1Drops == 2)
         {
             GameObject.Find("t3").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -435,7 +435,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 2)
+        if (sss2Drops == 2)
         {
             GameObject.Find("t4").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -444,7 +444,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 3)
+        if (sss1Drops == 3)
         {
             GameObject.Find("t5").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -455,7 +455,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 3)
+        if (sss2Drops == 3)
         {
             GameObject.Find("t6").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -464,7 +464,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 4)
+        if (sss1Drops == 4)
         {
             GameObject.Find("t7").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -475,7 +475,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 4)
+        if (sss2Drops == 4)
         {
             GameObject.Find("t8").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -484,7 +484,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 5)
+        if (sss1Drops == 5)
         {
             GameObject.Find("t9").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -495,7 +495,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 5)
+        if (sss2Drops == 5)
         {
             GameObject.Find("t10").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -504,7 +504,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 6)
+        if (sss1Drops == 6)
         {
             GameObject.Find("t11").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -515,7 +515,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 6)
+        if (sss2Drops == 6)
         {
             GameObject.Find("t12").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -524,7 +524,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 7)
+        if (sss1Drops == 7)
         {
             GameObject.Find("t13").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -535,7 +535,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 7)
+        if (sss2Drops == 7)
         {
             GameObject.Find("t14").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -544,7 +544,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 8)
+        if (sss1Drops == 8)
         {
             GameObject.Find("t15").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -555,7 +555,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 8)
+        if (sss2Drops == 8)
         {
             GameObject.Find("t16").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -564,7 +564,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 9)
+        if (sss1Drops == 9)
         {
             GameObject.Find("t17").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss2").GetComponent<SpriteRenderer>().enabled = true;
@@ -575,7 +575,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (run1 == 9)
+        if (sss2Drops == 9)
         {
             GameObject.Find("t18").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = true;
@@ -584,7 +584,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("sss2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (run == 10)
+        if (sss1Drops == 10)
         {
             GameObject.Find("t19").GetComponent<Animator>().enabled = true;
             GameObject.Find("sss1").GetComponent<SpriteRenderer>().enabled = false;
@@ -601,7 +601,7 @@ public class Scene12 : MonoBehaviour {
 
         }
 
-        if (huh ==1)
+        if (msDrops ==1)
         {
             GameObject.Find("p1").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -610,7 +610,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh ==1)
+        if (ms2Drops ==1)
         {
             GameObject.Find("p2").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -621,7 +621,7 @@ public class Scene12 : MonoBehaviour {
 
 
 
-        if (huh == 2)
+        if (msDrops == 2)
         {
             GameObject.Find("p3").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -630,7 +630,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 2)
+        if (ms2Drops == 2)
         {
             GameObject.Find("p4").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -639,7 +639,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (huh == 3)
+        if (msDrops == 3)
         {
             GameObject.Find("p5").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -648,7 +648,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 3)
+        if (ms2Drops == 3)
         {
             GameObject.Find("p6").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -659,7 +659,7 @@ public class Scene12 : MonoBehaviour {
 
 
 
-        if (huh == 4)
+        if (msDrops == 4)
         {
             GameObject.Find("p7").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -668,7 +668,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 4)
+        if (ms2Drops == 4)
         {
             GameObject.Find("p8").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -677,7 +677,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms2").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (huh == 5)
+        if (msDrops == 5)
         {
             GameObject.Find("p9").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -686,7 +686,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 5)
+        if (ms2Drops == 5)
         {
             GameObject.Find("p10").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -696,7 +696,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (huh == 6)
+        if (msDrops == 6)
         {
             GameObject.Find("p11").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -705,7 +705,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 6)
+        if (ms2Drops == 6)
         {
             GameObject.Find("p12").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -715,7 +715,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (huh == 7)
+        if (msDrops == 7)
         {
             GameObject.Find("p13").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = true;
@@ -724,7 +724,7 @@ public class Scene12 : MonoBehaviour {
             GameObject.Find("ms").GetComponent<BoxCollider2D>().enabled = false;
         }
 
-        if (hoh == 7)
+        if (ms2Drops == 7)
         {
             GameObject.Find("p14").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms").GetComponent<SpriteRenderer>().enabled = true;
@@ -734,7 +734,7 @@ public class Scene12 : MonoBehaviour {
         }
 
 
-        if (huh == 8)
+        if (msDrops == 8)
         {
             GameObject.Find("p15").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("ms2").GetComponent<SpriteRenderer>().enabled = false;
@@ -832,36 +832,36 @@ public class Scene12 : MonoBehaviour {
 
         if (Col.gameObject.name == "s1" && gameObject.name == "fs1 (1)")
         {
-            fat = fat + 1;
+            s1Drops = s1Drops + 1;
         }
 
         if (Col.gameObject.name == "s2" && gameObject.name == "fs1 (1)")
         {
             Debug.Log("a");
-            pat = pat + 1;
+            s2Drops = s2Drops + 1;
         }
 
 
         if (Col.gameObject.name == "ss1" && gameObject.name == "mainside")
         {
-            has = has + 1;
+            ss1Drops = ss1Drops + 1;
         }
 
         if (Col.gameObject.name == "ss2" && gameObject.name == "mainside (1)")
         {
             Debug.Log("a");
-            hash = hash + 1;
+            ss2Drops = ss2Drops + 1;
         }
 
 
         if (Col.gameObject.name == "sss1" && gameObject.name == "top")
         {
-            run = run + 1;
+            sss1Drops = sss1Drops + 1;
         }
 
         if (Col.gameObject.name == "sss2" && gameObject.name == "top1")
         {
-            run1 = run1 + 1;
+            sss2Drops = sss2Drops + 1;
         }
 
 
@@ -951,12 +951,12 @@ public class Scene12 : MonoBehaviour {
 
         if (Col.gameObject.name == "ms" && gameObject.name == "pmain")
         {
-            huh = huh + 1;
+            msDrops = msDrops + 1;
         }
 
         if (Col.gameObject.name == "ms2" && gameObject.name == "pmain2")
         {
-            hoh = hoh + 1;
+            ms2Drops = ms2Drops + 1;
         }
 
     }
