@@ -7,12 +7,12 @@ public class Scene5 : MonoBehaviour {
 	 IEnumerator coroutine;
 	// Use this for initialization
 	void Start () {
-        count = stat = 0;
+        count = count1 = 0;
 
     }
 
     // Update is called once per frame
-    static int stat = 0;
+    static int count1 = 0;
     static int count = 0;
     void Update () {
         if (count == 2)
@@ -20,7 +20,7 @@ public class Scene5 : MonoBehaviour {
             GameObject.Find("next").GetComponent<tk2dButton>().enabled = true;
             GameObject.Find("next").GetComponent<SpriteRenderer>().enabled = true;
         }
-        if (stat == 2)
+        if (count1 == 2)
         {
             GameObject.Find("next1").GetComponent<tk2dButton>().enabled = true;
             GameObject.Find("next1").GetComponent<SpriteRenderer>().enabled = true;
@@ -193,14 +193,14 @@ public class Scene5 : MonoBehaviour {
         }
         if (Col.gameObject.name == "tree (5)" && this.gameObject.name == "tree (3)33")
         {
-            stat++;
+            count1++;
             GameObject.Find("tree (5)").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("tree (3)33").GetComponent<SpriteRenderer>().enabled = false;
 
         }
          if (Col.gameObject.name == "tree (6)" && this.gameObject.name == "tree (4)44")
         {
-             stat++;
+             count1++;
             GameObject.Find("tree (6)").GetComponent<SpriteRenderer>().enabled = true;
             GameObject.Find("tree (4)44").GetComponent<SpriteRenderer>().enabled = false;
 
